@@ -5,17 +5,17 @@ public class ParticalLouncher : MonoBehaviour
 {
     public ParticleSystem particaleLouncher;
     public ParticleSystem particaleSpown;
-    List<ParticleCollisionEvent> collisionEvent;
+    List<ParticleCollisionEvent> collisionEvents;
     void Start()
     {
-        collisionEvent = new List<ParticleCollisionEvent>();
+        collisionEvents = new List<ParticleCollisionEvent>();
     }//Start
 
     private void OnParticleCollision(GameObject Other)
     {
-        particaleLouncher.GetCollisionEvents(Other,collisionEvent);//ブツかったパーティクル情報を保存
+        particaleLouncher.GetCollisionEvents(Other,collisionEvents);//ブツかったパーティクル情報を保存
 
-        for (var i = 0; i < collisionEvent.Count; i++) { EmitAtLocation(collisionEvent[i]); }
+        for (var i = 0; i < collisionEvents.Count; i++) { EmitAtLocation(collisionEvents[i]); }
     }//OnParticleCollision
 
     private void EmitAtLocation(ParticleCollisionEvent particleCollisionEvent)
